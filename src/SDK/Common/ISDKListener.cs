@@ -1,0 +1,7 @@
+namespace SDK.Common
+{
+	public interface ISDKListener
+	{
+		void onFinish ();
+	}
+}
