@@ -10,12 +10,13 @@ public class GameTests
 	[Fact]
 	public void SdkAnswerAndHit ()
 	{
+		var output = new System.IO.StringWriter ();
+		System.Console.SetOut (output);
 		Program.Main (new[] { "-1", "[{\"name\":\"Tank\",\"id\":7,\"url\":\"u\"},{\"name\":\"Jump\"}]" });
 		Assert.Equal (new[] { "Tank 7 u", "Jump  " }, ConstantSdk.listMoreApp.ConvertAll (a => a.name + " " + a.id + " " + a.url));
-		Assert.Equal (1, SceneManager.loadedScene);
-		Assert.Equal (new[] { "audio", "blast(Clone)" }, GameObject.scene.ConvertAll (g => g.name));
+		Assert.Contains ("loadAndShowAds (null, start_app)", output.ToString ());
+		Assert.Contains ("scene 1, bullet x -1 turned 180, \"no\" played 1, left: audio, blast(Clone)", output.ToString ());
 		Assert.Equal (-1, GameObject.scene[1].transform.position.x);
-		Assert.Equal (1, AudioControl.Instance.sounds[0].plays);
 	}
 	[Fact]
 	public void PopupAndMiss ()
