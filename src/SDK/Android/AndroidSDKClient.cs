@@ -65,15 +65,12 @@ namespace SDK.Android
 		public bool isExitAdLoaded ()
 		{
 			// Unlike the other ad calls, this one passes no activity argument.
-			bool _out = ads.CallStatic<bool> ("isExitAdLoaded");
-			return _out;
+			return ads.CallStatic<bool> ("isExitAdLoaded");
 		}
 	
 		public string getMoreApp ()
 		{
-			string _out = string.Empty;
-			_out = ads.CallStatic<string> ("getMoreApp", activity);
-			return _out;
+			return ads.CallStatic<string> ("getMoreApp", activity);
 		}
 	
 		public void setDefaultAds (string param, string type, string idads, int first, int next, int freAds, int freBottomAds, int back, int color)
