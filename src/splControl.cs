@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using SDK.Api;
 using System;
-using UnityStandardAssets.CrossPlatformInput;
 using UnityEngine.SceneManagement;
 using SimpleJSON;
 using UnityEngine.UI;

@@ -64,6 +64,3 @@ public static class SceneManager { public static int loadedScene; public static 
 namespace UnityEngine.Advertisements {
 public static class Advertisement { public static void Initialize (string gameId) { } }
 }
-namespace UnityStandardAssets.CrossPlatformInput {
-public static class CrossPlatformInputManager { }
-}
