@@ -21,8 +21,7 @@ namespace SDK.Android
 		public AndroidSDKClient (ISDKListener lis)
 		{
 			listener = lis;
-			AndroidJavaClass _UnityPlayer = new AndroidJavaClass ("com.unity3d.player.UnityPlayer");
-			activity = _UnityPlayer.GetStatic<AndroidJavaObject> ("currentActivity");
+			activity = new AndroidJavaClass ("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject> ("currentActivity");
 
 			sdk = new AndroidJavaClass ("a.a.App");
 			ads = new AndroidJavaClass ("a.a.AdConfig");

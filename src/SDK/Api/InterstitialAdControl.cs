@@ -6,8 +6,7 @@ namespace SDK.Api
 	{
 		public void loadAndShowAds (string place)
 		{
-			AndroidJavaClass _UnityPlayer = new AndroidJavaClass ("com.unity3d.player.UnityPlayer");
-			AndroidJavaObject activity = _UnityPlayer.GetStatic<AndroidJavaObject> ("currentActivity");
+			AndroidJavaObject activity = new AndroidJavaClass ("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject> ("currentActivity");
 			new AndroidJavaClass ("a.a.AdConfig").CallStatic ("loadAndShowAds", activity, place);
 		}
 	}
